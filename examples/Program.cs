@@ -7,6 +7,7 @@ using XDevkit;
 internal static class Program {
     [STAThread]
     private static void Main(string[] args) {
+        if (args.Length < 2) { Console.WriteLine("Usage: Example Title,TitleID module..."); return; }
         using (var modules = new ModuleListForm(args.Skip(1).ToList())) {
             modules.ShowDialog();
             Console.WriteLine("ModulePath: {0}, DisplayName: {1}", modules.ModulePath, modules.DisplayName);
