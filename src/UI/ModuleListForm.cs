@@ -10,7 +10,7 @@ using XboxTools;
 [assembly: ComVisible(false)]
 [assembly: AssemblyTitle("Module Browser")]
 [assembly: AssemblyFileVersion("1.1.7.1734")]
-[assembly: GuidAttribute("31f63bae-9f8d-4e79-995b-dfe547805db1")]
+[assembly: Guid("31f63bae-9f8d-4e79-995b-dfe547805db1")]
 [assembly: AssemblyDescription("")]
 [assembly: AssemblyCopyright("Copyright © Contoso 2010")]
 [assembly: AssemblyProduct("DevTool")]
