@@ -22,7 +22,7 @@ namespace XboxTools {
 
     [AttributeUsage(AttributeTargets.Assembly, AllowMultiple=false)]
     public class AssemblyInfoAttribute : Attribute {
-        public AssemblyInfoAttribute(string str) {
+        public AssemblyInfoAttribute(string title) {
         }
     }
 
